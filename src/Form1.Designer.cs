@@ -488,7 +488,12 @@ namespace ZeroLauncher_Generador
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                global::System.EventHandler obj = new global::System.EventHandler(this.TextBox4_Click);
+                if (this._TextBox4 != null)
+                    this._TextBox4.Click -= obj;
                 this._TextBox4 = value;
+                if (this._TextBox4 != null)
+                    this._TextBox4.Click += obj;
             }
         }
 
@@ -504,7 +509,12 @@ namespace ZeroLauncher_Generador
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                global::System.EventHandler obj = new global::System.EventHandler(this.TextBox5_Click);
+                if (this._TextBox5 != null)
+                    this._TextBox5.Click -= obj;
                 this._TextBox5 = value;
+                if (this._TextBox5 != null)
+                    this._TextBox5.Click += obj;
             }
         }
 
