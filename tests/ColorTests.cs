@@ -1,25 +1,28 @@
 using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ZeroLauncher_Generador.Tests
 {
     public class ColorTests
     {
+        // Clicks the field, and presses the colour dialog's button with the given colour chosen in it.
+        private static string Elegir(Form1 form, TextBox campo, Color color, string boton)
+        {
+            form.ColorDialog1.Color = color;
+            using (Dialogos.Pulsar(form, boton))
+                Dialogos.Clic(campo);
+            return campo.Text;
+        }
+
         [Fact]
         public void ClickOnEachFondoFieldPicksColourWithDialog()
         {
             using (Form1 form = new Form1())
             {
                 form.Show();
-                form.ColorDialog1.Color = Color.Red;
-                using (Dialogos.Pulsar(form, "OK"))
-                    Dialogos.Clic(form.TextBox4);
-                Assert.Equal("#ff0000", form.TextBox4.Text);
-
-                form.ColorDialog1.Color = Color.Blue;
-                using (Dialogos.Pulsar(form, "OK"))
-                    Dialogos.Clic(form.TextBox5);
-                Assert.Equal("#0000ff", form.TextBox5.Text);
+                Assert.Equal("#ff0000", Elegir(form, form.TextBox4, Color.Red, "OK"));
+                Assert.Equal("#0000ff", Elegir(form, form.TextBox5, Color.Blue, "OK"));
             }
         }
 
@@ -29,10 +32,7 @@ namespace ZeroLauncher_Generador.Tests
             using (Form1 form = new Form1())
             {
                 form.Show();
-                form.ColorDialog1.Color = Color.Red;
-                using (Dialogos.Pulsar(form, "Cancel"))
-                    Dialogos.Clic(form.TextBox4);
-                Assert.Equal("#000707", form.TextBox4.Text);
+                Assert.Equal("#000707", Elegir(form, form.TextBox4, Color.Red, "Cancel"));
             }
         }
     }

@@ -24,6 +24,7 @@ namespace ZeroLauncher_Generador.Tests
                     {
                         timer.Stop();
                         b.PerformClick();
+                        return;
                     }
                 }
             };
