@@ -32,8 +32,8 @@ namespace ZeroLauncher_Generador
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // The index is read before line 600 may set it. When the combo text was typed rather
-            // than picked, indice is -1 and no case matches.
+            // The index is read before the Español check below may set it. When the combo text was
+            // typed rather than picked, indice is -1 and no case matches.
             int indice = ComboBox1.SelectedIndex;
             // Default used for -1 or any index past 2, so typed or unknown text always yields
             // ESPANISH.
