@@ -37,7 +37,7 @@ namespace ZeroLauncher_Generador
             int indice = ComboBox1.SelectedIndex;
             // Default used for -1 or any index past 2, so typed or unknown text always yields
             // ESPANISH.
-            string Str = "ESPANISH";
+            string lenguaje = "ESPANISH";
             if (Operators.CompareString(ComboBox1.Text, "Español", false) == 0)
                 ComboBox1.SelectedIndex = 0;
             if (CheckBox2.Checked)
@@ -45,18 +45,18 @@ namespace ZeroLauncher_Generador
                 switch (indice)
                 {
                     case 0:
-                        Str = "ESPANISH";
+                        lenguaje = "ESPANISH";
                         break;
                     case 1:
-                        Str = "ENGLISH";
+                        lenguaje = "ENGLISH";
                         break;
                     case 2:
-                        Str = "PORTUGUES";
+                        lenguaje = "PORTUGUES";
                         break;
                 }
                 // Keys and CRLF line breaks form the [UPDATE] section; values are inserted as
                 // typed, without escaping.
-                txt_generado.Text = "[UPDATE]\r\nNombre_Server=" + TextBox1.Text + "\r\nUpdate_url=" + TextBox2.Text + "\r\nNoticia_url=" + TextBox3.Text + "\r\nFondo_console=" + TextBox4.Text + "\r\nFondo_update=" + TextBox5.Text + "\r\nNombre_Main=" + TextBox6.Text + "\r\nLenguaje_UPD=" + Str;
+                txt_generado.Text = "[UPDATE]\r\nNombre_Server=" + TextBox1.Text + "\r\nUpdate_url=" + TextBox2.Text + "\r\nNoticia_url=" + TextBox3.Text + "\r\nFondo_console=" + TextBox4.Text + "\r\nFondo_update=" + TextBox5.Text + "\r\nNombre_Main=" + TextBox6.Text + "\r\nLenguaje_UPD=" + lenguaje;
                 Encriptador.Main_Crypt(txt_generado.Text, "Config.ini");
                 Interaction.MsgBox("Config.ini generado Correctamente\r\nGenerado en:" + Application.StartupPath + "\\Config.ini", MsgBoxStyle.Information, "Generador");
             }
